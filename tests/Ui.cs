@@ -53,6 +53,13 @@ namespace Tests
                 wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
         }
 
+        /// <summary>Presses a shortcut key in a control, as the keyboard does: the control, then its form, process it.</summary>
+        public static void Shortcut(Control control, Keys keys)
+        {
+            object[] args = { Message.Create(control.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero), keys };
+            typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, args);
+        }
+
         /// <summary>Does what opens a modal dialog and hands that dialog to answer once it shows; returns the dialog.</summary>
         public static Form Modal(Action open, Action<Form> answer)
         {

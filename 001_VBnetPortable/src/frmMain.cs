@@ -200,7 +200,7 @@ namespace VB.net_Portable
         private void OpenFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
             this.CodeEditorControl1.Open(this.OpenFileDialog1.FileName);
-            Text = "VB.net Portable - " + OpenFileDialog1.FileName.Split(new char[] { '\\' })[OpenFileDialog1.FileName.Split(new char[] { '\\' }).Length - 1]; //Titel
+            Text = "VB.net Portable - " + OpenFileDialog1.FileName.Split(new char[] { '\\', '/' })[OpenFileDialog1.FileName.Split(new char[] { '\\', '/' }).Length - 1]; //Titel
         }
 
         private void SaveFileDialog1_FileOk(object sender, CancelEventArgs e) 
