@@ -7,7 +7,8 @@ namespace VB.net_Portable.My
 {
     /// <summary>
     /// The start, as Visual Basic's application framework starts a program: Windows authentication
-    /// (so that My.User.Name is the login name) and the default frmMain as main form.
+    /// (so that My.User.Name is the login name) and the default frmMain as main form, whose Process1 runs
+    /// the VB compiler that the setting VBC names, where it is given.
     /// </summary>
     internal class MyApplication : WindowsFormsApplicationBase
     {
@@ -27,6 +28,9 @@ namespace VB.net_Portable.My
         protected override void OnCreateMainForm()
         {
             MainForm = MyProject.Forms.frmMain;
+            string compiler = Environment.GetEnvironmentVariable("VBC");
+            if (!string.IsNullOrEmpty(compiler))
+                MyProject.Forms.frmMain.Process1.StartInfo.FileName = compiler;
         }
     }
 
