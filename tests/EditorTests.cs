@@ -64,6 +64,7 @@ namespace Tests
             WithEditor(editor =>
             {
                 File.WriteAllText(file, "Module M\r\n' hallo\r\nEnd Module");
+                Ui.Type(editor, "alt");
                 editor.Open(file);
                 Assert.Equal("Module M\n' hallo\nEnd Module", editor.Text);
                 Assert.False(editor.CanUndo);
