@@ -27,10 +27,11 @@ namespace VB.net_Portable.My
 
         protected override void OnCreateMainForm()
         {
-            MainForm = MyProject.Forms.frmMain;
+            frmMain main = MyProject.Forms.frmMain;
+            MainForm = main;
             string compiler = Environment.GetEnvironmentVariable("VBC");
             if (!string.IsNullOrEmpty(compiler))
-                MyProject.Forms.frmMain.Process1.StartInfo.FileName = compiler;
+                main.Process1.StartInfo.FileName = compiler;
         }
     }
 
