@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -33,10 +34,14 @@ namespace Tests
         public void CompilenCompilesAndRunsTheCode()
         {
             File.Delete("mark.txt");
+            // A compiler that takes longer than five seconds, as on a slow machine.
+            File.WriteAllText("slowvbc", "#!/bin/sh\nsleep 6\nexec \"$VBC\" \"$@\"\n");
+            Process.Start("chmod", "+x slowvbc").WaitForExit();
             WithCompiler(main =>
             {
+                main.Process1.StartInfo.FileName = Path.GetFullPath("slowvbc");
                 main.CodeEditorControl1.Document.Text = "Module M\n    Sub Main()\n        File.WriteAllText(\"mark.txt\", \"gelaufen \" & (6 * 7))\n    End Sub\nEnd Module";
-                main.CompilenToolStripMenuItem.PerformClick();
+                Assert.Null(Ui.Modal(main.CompilenToolStripMenuItem.PerformClick, box => box.Close()));
                 Assert.Equal("Läuft", main.ToolStripStatusLabel1.Text);
                 Assert.False(File.Exists(Path.Combine(Application.StartupPath, "tmp", "Main.vb")));
                 Ui.Pump(() => main.ToolStripStatusLabel1.Text == "Bereit", 20000);
@@ -45,6 +50,7 @@ namespace Tests
                 Assert.False(File.Exists("o.exe"));
             });
             File.Delete("mark.txt");
+            File.Delete("slowvbc");
         }
 
         [Fact]

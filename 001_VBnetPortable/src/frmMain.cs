@@ -52,7 +52,8 @@ namespace VB.net_Portable
                 CodeEditorControl1.Save(Application.StartupPath + @"\tmp\Main.vb");
                 Process1.StartInfo.Arguments = "/out:o.exe /win32icon:\"" + Application.StartupPath + "\\tmp\\icon.ico\" \"" + Application.StartupPath + "\\tmp\\Main.vb\"";
                 Process1.Start();
-                Thread.Sleep(5000);
+                string output = Process1.StandardOutput.ReadToEnd();
+                Process1.WaitForExit();
                 ToolStripStatusLabel1.Text = "Läuft";
                 Refresh();
                 My.MyProject.Computer.FileSystem.DeleteFile(Application.StartupPath + @"\tmp\Main.vb", UIOption.OnlyErrorDialogs, RecycleOption.DeletePermanently, UICancelOption.DoNothing);
@@ -63,7 +64,7 @@ namespace VB.net_Portable
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError((Exception)ex);
-                    Interaction.MsgBox("Fehler beim Build! Bitte überprüfe deinen Code.\r\n\r\n" + Process1.StandardOutput.ReadToEnd(), MsgBoxStyle.OkOnly, null);
+                    Interaction.MsgBox("Fehler beim Build! Bitte überprüfe deinen Code.\r\n\r\n" + output, MsgBoxStyle.OkOnly, null);
                     ToolStripStatusLabel1.Text = "Bereit";
                     Refresh();
                     ProjectData.ClearProjectError();
