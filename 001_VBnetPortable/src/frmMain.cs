@@ -1,13 +1,11 @@
 using System;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
 using System.Windows.Forms;
 using Fireball.CodeEditor.SyntaxFiles;
 using Fireball.CodeEditor;
 using System.Diagnostics;
 using System.ComponentModel;
-using System.Threading;
 
 namespace VB.net_Portable
 {
@@ -20,10 +18,8 @@ namespace VB.net_Portable
             {
                 My.MyProject.Computer.FileSystem.DeleteFile("o.exe", UIOption.OnlyErrorDialogs, RecycleOption.DeletePermanently, UICancelOption.DoNothing);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError((Exception)ex);
-                ProjectData.ClearProjectError();
             }
 
             CodeEditorSyntaxLoader.SetSyntax(CodeEditorControl1, SyntaxLanguage.VBNET);
@@ -41,7 +37,7 @@ namespace VB.net_Portable
 
         public void compile()
         {
-            if (Operators.CompareString(CodeEditorControl1.Document.Text, "", false) == 0)
+            if (string.IsNullOrEmpty(CodeEditorControl1.Document.Text))
             {
                 ToolStripStatusLabel1.Text = "Man sollte erst Code schreiben, bevor man kompiliert...";
             }
@@ -61,13 +57,11 @@ namespace VB.net_Portable
                 {
                     Process2.Start();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError((Exception)ex);
                     Interaction.MsgBox("Fehler beim Build! Bitte überprüfe deinen Code.\r\n\r\n" + output, MsgBoxStyle.OkOnly, null);
                     ToolStripStatusLabel1.Text = "Bereit";
                     Refresh();
-                    ProjectData.ClearProjectError();
                 }
             }
         }
@@ -84,10 +78,8 @@ namespace VB.net_Portable
                 ToolStripStatusLabel1.Text = "Bereit";
                 Refresh();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError((Exception)ex);
-                ProjectData.ClearProjectError();
             }
         }
 
