@@ -214,7 +214,7 @@ namespace VB.net_Portable {
       this.NeuToolStripMenuItem.Image = (System.Drawing.Image)resources.GetObject("NeuToolStripMenuItem.Image");
       this.NeuToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.NeuToolStripMenuItem.Name = "NeuToolStripMenuItem";
-      this.NeuToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.N);
+      this.NeuToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.N;
       this.NeuToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
       this.NeuToolStripMenuItem.Text = "&Neu";
       // 
@@ -223,7 +223,7 @@ namespace VB.net_Portable {
       this.ÖffnenToolStripMenuItem.Image = (System.Drawing.Image)resources.GetObject("ÖffnenToolStripMenuItem.Image");
       this.ÖffnenToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.ÖffnenToolStripMenuItem.Name = "ÖffnenToolStripMenuItem";
-      this.ÖffnenToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.O);
+      this.ÖffnenToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.O;
       this.ÖffnenToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
       this.ÖffnenToolStripMenuItem.Text = "Ö&ffnen";
       // 
@@ -237,7 +237,7 @@ namespace VB.net_Portable {
       this.SpeichernToolStripMenuItem.Image = (System.Drawing.Image)resources.GetObject("SpeichernToolStripMenuItem.Image");
       this.SpeichernToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.SpeichernToolStripMenuItem.Name = "SpeichernToolStripMenuItem";
-      this.SpeichernToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.S);
+      this.SpeichernToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.S;
       this.SpeichernToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
       this.SpeichernToolStripMenuItem.Text = "&Speichern";
       // 
@@ -262,7 +262,7 @@ namespace VB.net_Portable {
       // RückgängigToolStripMenuItem
       // 
       this.RückgängigToolStripMenuItem.Name = "RückgängigToolStripMenuItem";
-      this.RückgängigToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.Z);
+      this.RückgängigToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Z;
       this.RückgängigToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
       this.RückgängigToolStripMenuItem.Text = "&Rückgängig";
       // 
@@ -276,7 +276,7 @@ namespace VB.net_Portable {
       this.AusschneidenToolStripMenuItem.Image = (System.Drawing.Image)resources.GetObject("AusschneidenToolStripMenuItem.Image");
       this.AusschneidenToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.AusschneidenToolStripMenuItem.Name = "AusschneidenToolStripMenuItem";
-      this.AusschneidenToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.X);
+      this.AusschneidenToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.X;
       this.AusschneidenToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
       this.AusschneidenToolStripMenuItem.Text = "&Ausschneiden";
       // 
@@ -285,7 +285,7 @@ namespace VB.net_Portable {
       this.KopierenToolStripMenuItem.Image = (System.Drawing.Image)resources.GetObject("KopierenToolStripMenuItem.Image");
       this.KopierenToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.KopierenToolStripMenuItem.Name = "KopierenToolStripMenuItem";
-      this.KopierenToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.C);
+      this.KopierenToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.C;
       this.KopierenToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
       this.KopierenToolStripMenuItem.Text = "&Kopieren";
       // 
@@ -294,7 +294,7 @@ namespace VB.net_Portable {
       this.EinfügenToolStripMenuItem.Image = (System.Drawing.Image)resources.GetObject("EinfügenToolStripMenuItem.Image");
       this.EinfügenToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.EinfügenToolStripMenuItem.Name = "EinfügenToolStripMenuItem";
-      this.EinfügenToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.V);
+      this.EinfügenToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.V;
       this.EinfügenToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
       this.EinfügenToolStripMenuItem.Text = "&Einfügen";
       // 
@@ -1131,13 +1131,9 @@ namespace VB.net_Portable {
           this._CompilenToolStripMenuItem.Click += value1;
       }
     }
-    private static System.Collections.Generic.List<System.WeakReference> __ENCList = new System.Collections.Generic.List<System.WeakReference>();
     [DebuggerNonUserCode]
     public frmMain() {
       this.Load += new EventHandler(this.Form1_Load);
-      lock (__ENCList) {
-        __ENCList.Add(new System.WeakReference(this));
-      }
       this.InitializeComponent();
     }
 
