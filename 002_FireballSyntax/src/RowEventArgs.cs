@@ -3,7 +3,7 @@ using System;
 namespace Fireball.Syntax
 { 
 	/// <summary>
-	/// Event data for one Row; the constructor stores it unchecked, null included.
+	/// Event data for one Row.
 	/// </summary>
 	public class RowEventArgs :EventArgs
 	{
